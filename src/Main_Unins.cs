@@ -69,7 +69,7 @@ namespace unins000
                         // the restore target. For example,
                         // DirGame\Install_VO_Rus\BackUp\Data\a.pak is restored to
                         // DirGame\Data\a.pak.
-                        string delPut = fileTMP.Replace("Install_VO_Rus\\BackUp\\", "");
+                        string delPut = fileTMP.Replace("Install_VO_Rus\\BackUp" + Path.DirectorySeparatorChar, "");
                         string DirFileTextTMP = Path.GetDirectoryName(delPut);
                         if (File.Exists(DirFileTextTMP) == false)
                         {
@@ -143,7 +143,7 @@ namespace unins000
                 for (int a = DirList.Count - 1; a > -1; a--)
                 {
                     string dirIN = DirList[a];
-                    string[] DirSplit1 = dirIN.Split('\\');
+                    string[] DirSplit1 = dirIN.Split(Path.DirectorySeparatorChar);
                     for (int i = DirSplit1.Length - 1; i > -1; i--)
                     {
                         if (Directory.Exists(DirGame + "\\" + dirIN) && Directory.GetDirectories(DirGame + "\\" + dirIN).Length == 0 && Directory.GetFiles(DirGame + "\\" + dirIN).Length == 0)
