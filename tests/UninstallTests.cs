@@ -60,7 +60,7 @@ namespace unins000.Tests
 
         static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
-        static void Pump(Func<bool> done, int seconds = 20)
+        static void Pump(Func<bool> done, double seconds = 20)
         {
             Stopwatch watch = Stopwatch.StartNew();
             while (!done() && watch.Elapsed.TotalSeconds < seconds)
@@ -167,7 +167,7 @@ namespace unins000.Tests
                 // Load starts timer1 and stops it when done, within the first second here; started
                 // directly, it ticks as it does during a longer uninstall.
                 ((System.Windows.Forms.Timer)typeof(Main_Unins).GetField("timer1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).Start();
-                Pump(() => false, 3);
+                Pump(() => false, 2.5);
                 Assert.Matches(@"^Времени прошло: 00:00:0[12]$", time.Text);
             }
         }
