@@ -100,8 +100,8 @@ namespace unins000
             if (MyNewFiles != string.Empty)
             {
                 // The list holds one relative path per line. Removing "\r" lets lists with CRLF
-                // line endings match too.
-                List<string> lines = new List<string>(MyNewFiles.Replace("\r", "").Split('\n'));
+                // line endings match too, and blank lines, such as after the last line, are dropped.
+                List<string> lines = new List<string>(MyNewFiles.Replace("\r", "").Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries));
                 List<string> DirList = new List<string>();
 
                 DirectoryInfo dirInfo = new DirectoryInfo(DirGame);
@@ -256,6 +256,7 @@ namespace unins000
             // timer1 ticks every 1000 ms, so each tick adds one second to the counters.
             Thread ThraedTimeStart = new Thread(Time_Start);
             ThraedTimeStart.Start();
+            ThraedTimeStart.Join();
             labelInfoUninstall_TimeStart.Text = "Времени прошло: " + hours.ToString("00") + ":" + min.ToString("00") + ":" + sek.ToString("00");
         }
         private void Time_Start()
@@ -266,7 +267,7 @@ namespace unins000
                 sek = 0;
                 min++;
             }
-            else if (min == 60)
+            if (min == 60)
             {
                 min = 0;
                 hours++;

@@ -56,6 +56,9 @@ namespace unins000.Tests
             File.WriteAllText(PathOf(relative), text);
         }
 
+        /// <summary>The paths a file list holds; the list given with the program ends with a line break.</summary>
+        static string[] Listed(string list) => list.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+
         string[] Tree() => Directory.GetFileSystemEntries(game, "*", SearchOption.AllDirectories).OrderBy(p => p).ToArray();
 
         static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
@@ -134,7 +137,7 @@ namespace unins000.Tests
         {
             Entry();
             Put("game.exe");
-            string[] listed = Resources.MyNewFiles1.Split('\n');
+            string[] listed = Listed(Resources.MyNewFiles1);
             foreach (string file in listed)
             {
                 Put(file);
@@ -209,8 +212,8 @@ namespace unins000.Tests
         public void Version_PicksTheList(string version, int list)
         {
             Entry(version: version);
-            string[] chosen = (list == 2 ? Resources.MyNewFiles2 : Resources.MyNewFiles1).Split('\n');
-            string[] other = (list == 2 ? Resources.MyNewFiles1 : Resources.MyNewFiles2).Split('\n').Except(chosen).ToArray();
+            string[] chosen = Listed(list == 2 ? Resources.MyNewFiles2 : Resources.MyNewFiles1);
+            string[] other = Listed(list == 2 ? Resources.MyNewFiles1 : Resources.MyNewFiles2).Except(chosen).ToArray();
             foreach (string file in chosen.Concat(other))
             {
                 Put(file);
@@ -224,7 +227,7 @@ namespace unins000.Tests
         public void Remove_KeepsFoldersWithOtherFilesAndPassesOverMissingFiles()
         {
             Entry();
-            string[] listed = Resources.MyNewFiles1.Split('\n');
+            string[] listed = Listed(Resources.MyNewFiles1);
             string nested = listed.First(file => file.Count(c => c == '\\') >= 2);
             string keep = Path.GetDirectoryName(PathOf(nested));
             Put(nested);
