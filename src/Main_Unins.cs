@@ -233,7 +233,7 @@ namespace unins000
         /// While Mouse.keyDown is set, the borderless form moves by the pointer's offset from
         /// Mouse.x and Mouse.y.
         /// </summary>
-        public void MauseMove(MouseEventArgs e)
+        public void DragMove(MouseEventArgs e)
         {
             if (Mouse.keyDown == false) return;
 
@@ -243,12 +243,12 @@ namespace unins000
 
         private void panel1_MouseMove(object sender, MouseEventArgs e)
         {
-            MauseMove(e);
+            DragMove(e);
         }
 
         private void panel1_MouseUp(object sender, MouseEventArgs e)
         {
-            DopCode.Mouse.MauseUp(e);
+            DopCode.Mouse.MouseUp(e);
         }
 
         private void timer1_Tick(object sender, EventArgs e)

@@ -17,7 +17,7 @@ namespace unins000.DopCode
             keyDown = true;
         }
 
-        public static void MauseUp(MouseEventArgs e)
+        public static void MouseUp(MouseEventArgs e)
         {
             keyDown = false;
         }
