@@ -18,7 +18,7 @@ namespace unins000
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel3;
         private System.Windows.Forms.ProgressBar progressBar_Uninstall;
-        private System.Windows.Forms.Label labelUninfoInstall_Procent;
+        private System.Windows.Forms.Label labelInfoUninstall_Procent;
         private System.Windows.Forms.Label labelInfoUninstall_TimeStart;
         private System.Windows.Forms.Label labelInfoUninstall;
         private System.Windows.Forms.Button button_Close;
@@ -61,7 +61,7 @@ namespace unins000
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
             this.progressBar_Uninstall = new System.Windows.Forms.ProgressBar();
-            this.labelUninfoInstall_Procent = new System.Windows.Forms.Label();
+            this.labelInfoUninstall_Procent = new System.Windows.Forms.Label();
             this.labelInfoUninstall_TimeStart = new System.Windows.Forms.Label();
             this.labelInfoUninstall = new System.Windows.Forms.Label();
             this.button_Close = new System.Windows.Forms.Button();
@@ -202,7 +202,7 @@ namespace unins000
             this.panel3.BackColor = System.Drawing.Color.WhiteSmoke;
             this.panel3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.panel3.Controls.Add(this.progressBar_Uninstall);
-            this.panel3.Controls.Add(this.labelUninfoInstall_Procent);
+            this.panel3.Controls.Add(this.labelInfoUninstall_Procent);
             this.panel3.Controls.Add(this.labelInfoUninstall_TimeStart);
             this.panel3.Controls.Add(this.labelInfoUninstall);
             this.panel3.Location = new System.Drawing.Point(2, 60);
@@ -223,14 +223,14 @@ namespace unins000
             this.progressBar_Uninstall.Style = System.Windows.Forms.ProgressBarStyle.Continuous;
             this.progressBar_Uninstall.TabIndex = 4;
             // 
-            // labelUninfoInstall_Procent
+            // labelInfoUninstall_Procent
             // 
-            this.labelUninfoInstall_Procent.AutoSize = true;
-            this.labelUninfoInstall_Procent.Location = new System.Drawing.Point(43, 101);
-            this.labelUninfoInstall_Procent.Name = "labelUninfoInstall_Procent";
-            this.labelUninfoInstall_Procent.Size = new System.Drawing.Size(115, 13);
-            this.labelUninfoInstall_Procent.TabIndex = 0;
-            this.labelUninfoInstall_Procent.Text = "Выполнено: {Procent}";
+            this.labelInfoUninstall_Procent.AutoSize = true;
+            this.labelInfoUninstall_Procent.Location = new System.Drawing.Point(43, 101);
+            this.labelInfoUninstall_Procent.Name = "labelInfoUninstall_Procent";
+            this.labelInfoUninstall_Procent.Size = new System.Drawing.Size(115, 13);
+            this.labelInfoUninstall_Procent.TabIndex = 0;
+            this.labelInfoUninstall_Procent.Text = "Выполнено: {Procent}";
             // 
             // labelInfoUninstall_TimeStart
             // 

@@ -17,9 +17,9 @@ namespace unins000
     {
         string MyNewFiles = string.Empty;
         string NumGame = "0";
-        static string BackupValied;
+        static string BackupValue;
         string DirGame;
-        public static bool DellOK = false;
+        public static bool DeleteOK = false;
         long SizeBackup = 0;
         long currentPosition = 0;
         int sek = 0, min = 0, hours = 0;
@@ -35,13 +35,13 @@ namespace unins000
             using (RegistryKey rk = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\" + Message_Uninstaill.NameFile + Message_Uninstaill.NumDop + "_si1"))
             {
                 string Title = rk.GetValue("DisplayName").ToString();
-                BackupValied = rk.GetValue("C#: Backup").ToString();
+                BackupValue = rk.GetValue("C#: Backup").ToString();
                 NumGame = rk.GetValue("VersinGameInstall").ToString();
                 DirGame = rk.GetValue("InstallLocation").ToString();
                 label_TitleText.Text = Title;
                 labelInfo1.Text = "Подождите, пока " + Title + " будет удален с вашего компьютера.";
                 labelInfoUninstall.Text = "Деинсталляция − " + Title;
-                labelUninfoInstall_Procent.Text = "Выполнено: 0%";
+                labelInfoUninstall_Procent.Text = "Выполнено: 0%";
                 labelInfoUninstall_TimeStart.Text = "Времени прошло: 00:00:00";
             }
 
@@ -51,7 +51,7 @@ namespace unins000
         {
             timer1.Start();
             // This is an exact, case-sensitive string match against the registry value.
-            if (BackupValied == "true")
+            if (BackupValue == "true")
             {
                 if (Directory.Exists(DirGame + "\\Install_VO_Rus\\BackUp"))
                 {
@@ -77,7 +77,7 @@ namespace unins000
                         }
                         await CopyFileAsync(fileTMP, delPut, new Progress<int>(v => {
                             progressBar_Uninstall.Value = v;
-                            labelUninfoInstall_Procent.Text = "Выполнено: " + v + "%";
+                            labelInfoUninstall_Procent.Text = "Выполнено: " + v + "%";
                         }));
                         // Each backup file is deleted as soon as it has been copied back.
                         File.Delete(fileTMP);
@@ -143,22 +143,22 @@ namespace unins000
                 for (int a = DirList.Count - 1; a > -1; a--)
                 {
                     string dirIN = DirList[a];
-                    string[] DirSplit1 = dirIN.Split(Path.DirectorySeparatorChar);
-                    for (int i = DirSplit1.Length - 1; i > -1; i--)
+                    string[] DirSplit = dirIN.Split(Path.DirectorySeparatorChar);
+                    for (int i = DirSplit.Length - 1; i > -1; i--)
                     {
                         if (Directory.Exists(DirGame + "\\" + dirIN) && Directory.GetDirectories(DirGame + "\\" + dirIN).Length == 0 && Directory.GetFiles(DirGame + "\\" + dirIN).Length == 0)
                         {
                             Directory.Delete(DirGame + "\\" + dirIN);
-                            if (dirIN.Length - DirSplit1[i].Length > 0)
+                            if (dirIN.Length - DirSplit[i].Length > 0)
                             {
-                                dirIN = Path.GetDirectoryName(dirIN.Remove(dirIN.Length - DirSplit1[i].Length, DirSplit1[i].Length));
+                                dirIN = Path.GetDirectoryName(dirIN.Remove(dirIN.Length - DirSplit[i].Length, DirSplit[i].Length));
                             }
                         }
                         else
                         {
-                            if (dirIN.Length - DirSplit1[i].Length > 0)
+                            if (dirIN.Length - DirSplit[i].Length > 0)
                             {
-                                dirIN = Path.GetDirectoryName(dirIN.Remove(dirIN.Length - DirSplit1[i].Length, DirSplit1[i].Length));
+                                dirIN = Path.GetDirectoryName(dirIN.Remove(dirIN.Length - DirSplit[i].Length, DirSplit[i].Length));
                             }
                         }
                     }
@@ -176,7 +176,7 @@ namespace unins000
             }
 
             // This is set only after restore and cleanup have both finished.
-            DellOK = true;
+            DeleteOK = true;
             this.Hide();
             await Task.Delay(200);
             timer1.Stop();
@@ -254,9 +254,9 @@ namespace unins000
         private void timer1_Tick(object sender, EventArgs e)
         {
             // timer1 ticks every 1000 ms, so each tick adds one second to the counters.
-            Thread ThraedTimeStart = new Thread(Time_Start);
-            ThraedTimeStart.Start();
-            ThraedTimeStart.Join();
+            Thread ThreadTimeStart = new Thread(Time_Start);
+            ThreadTimeStart.Start();
+            ThreadTimeStart.Join();
             labelInfoUninstall_TimeStart.Text = "Времени прошло: " + hours.ToString("00") + ":" + min.ToString("00") + ":" + sek.ToString("00");
         }
         private void Time_Start()

@@ -21,8 +21,8 @@ namespace unins000
             {
                 string Title = rk.GetValue("DisplayName").ToString();
                 label_TitleText.Text = "Деинсталляция − " + Title;
-                // Main_Unins sets DellOK once everything is removed, then opens this dialog again.
-                if (Main_Unins.DellOK)
+                // Main_Unins sets DeleteOK once everything is removed, then opens this dialog again.
+                if (Main_Unins.DeleteOK)
                 {
                     labelMessage.Text = Title + " был полностью удален с вашего компьютера.";
                     button_Yes.Text = "ОК";
@@ -37,7 +37,7 @@ namespace unins000
 
         private void button_Yes_Click(object sender, EventArgs e)
         {
-            if (Main_Unins.DellOK)
+            if (Main_Unins.DeleteOK)
             {
                 // Application.Exit() from here, inside Main_Unins' Load, leaves the process running under Mono.
                 Environment.Exit(0);

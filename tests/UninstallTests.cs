@@ -23,7 +23,7 @@ namespace unins000.Tests
 
         public UninstallTests()
         {
-            Main_Unins.DellOK = false;
+            Main_Unins.DeleteOK = false;
             Directory.CreateDirectory(game);
         }
 
@@ -129,7 +129,7 @@ namespace unins000.Tests
             Uninstall(out Main_Unins main);
             Assert.Equal("original a", File.ReadAllText(PathOf("Data\\a.pak")));
             Assert.Equal("original b", File.ReadAllText(PathOf("Data\\Sub\\b.pak")));
-            Assert.Equal("Выполнено: 100%", Find<Label>(main, "labelUninfoInstall_Procent").Text);
+            Assert.Equal("Выполнено: 100%", Find<Label>(main, "labelInfoUninstall_Procent").Text);
         }
 
         [Fact]
@@ -154,7 +154,7 @@ namespace unins000.Tests
             Put("Install_VO_Rus\\BackUp\\Data\\a.pak");
             string closing = Uninstall(out Main_Unins main);
             Assert.False(Directory.Exists(PathOf("Install_VO_Rus\\BackUp")));
-            Assert.True(Main_Unins.DellOK);
+            Assert.True(Main_Unins.DeleteOK);
             Assert.False(main.Visible);
             Assert.Equal("Русская озвучка был полностью удален с вашего компьютера.", closing);
         }
