@@ -199,7 +199,6 @@ namespace unins000
                     // currentPosition carries over between calls, so the percentage keeps growing
                     // across files. It is reset only once it has reached the total.
                     if (currentPosition >= SizeBackup) { currentPosition = 0; }
-                    long contentLength = SizeBackup;
                     int progress = -1;
                     var buffer = new byte[16 * 1024];
                     int bytesReceived;
@@ -213,7 +212,7 @@ namespace unins000
                         int oldProgress = progress;
                         // This is the cumulative percentage. For example, 5 MB copied out of a 20
                         // MB backup gives 25.
-                        progress = (int)(currentPosition * 100 / contentLength);
+                        progress = (int)(currentPosition * 100 / SizeBackup);
                         //updating only when changed and not too often (just for better timings calculating)
                         if (oldProgress != progress && (progress == 100 || sw.ElapsedMilliseconds - 66 > elapsed))
                         {
