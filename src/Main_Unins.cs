@@ -69,13 +69,13 @@ namespace unins000
                         // the restore target. For example,
                         // DirGame\Install_VO_Rus\BackUp\Data\a.pak is restored to
                         // DirGame\Data\a.pak.
-                        string delPut = fileTMP.Replace("Install_VO_Rus\\BackUp" + Path.DirectorySeparatorChar, "");
-                        string DirFileTextTMP = Path.GetDirectoryName(delPut);
-                        if (File.Exists(DirFileTextTMP) == false)
+                        string restorePath = fileTMP.Replace("Install_VO_Rus\\BackUp" + Path.DirectorySeparatorChar, "");
+                        string restoreDir = Path.GetDirectoryName(restorePath);
+                        if (File.Exists(restoreDir) == false)
                         {
-                            System.IO.Directory.CreateDirectory(DirFileTextTMP);
+                            System.IO.Directory.CreateDirectory(restoreDir);
                         }
-                        await CopyFileAsync(fileTMP, delPut, new Progress<int>(v => {
+                        await CopyFileAsync(fileTMP, restorePath, new Progress<int>(v => {
                             progressBar_Uninstall.Value = v;
                             labelInfoUninstall_Procent.Text = "Выполнено: " + v + "%";
                         }));
